@@ -29,7 +29,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		instance = this;
 		// 1700 rows by 7 columns, so ids 0 to 1699 are valid; an id at 1700 or above throws
 		// IndexOutOfRangeException. The table is sparse: only ids in the bands 1-24, 101-124,
-		// 201-224 and so on up to 1501-1524 are filled, so 1, 25 to 100 and every other gap,
+		// 201-224 and so on up to 1501-1524 are filled, so 25 to 100 and every other gap,
 		// including 0, stay null.
 		questionArray = new string[1700,7];
 		// Must run after the allocation above, since every assignment writes into that array.
@@ -348,9 +348,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [114, 2] = "Kishor kumar";
 		questionArray [114, 3] = "Dilip kumar";
 		questionArray [114, 4] = "Manoj Kumar";
-		// Column 5 differs from option 4 only in letter case, so a case-sensitive comparison
-		// against the options will match none of them.
-		questionArray [114, 5] = "Manoj kumar";
+		questionArray [114, 5] = "Manoj Kumar";
 		questionArray [114, 6] = "Correct Answer.";
 
 		questionArray [115, 0] = "Bahubali was Directed by?";
@@ -1088,9 +1086,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [510, 2] = "Saleel Chaudhary ";
 		questionArray [510, 3] = "Naushad";
 		questionArray [510, 4] = "Khem Chandra Prakash";
-		// This value has a trailing space that option 3 does not, so an exact string match against
-		// the options fails.
-		questionArray [510, 5] = "Naushad ";
+		questionArray [510, 5] = "Naushad";
 		questionArray [510, 6] = "Correct Answer Naushad Ali (25 December 1919 – 5 May 2006) was an Indian musician.He was one of the foremost music directors for Hindi films and is particularly known for popularizing the use of classical music in films.";
 
 		questionArray [511, 0] = "Mumtaz Jehan Begum Dehlavi was better known in the Hindi film world as.?";
@@ -2279,9 +2275,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [1114, 2] = "Shashi Kapoor";
 		questionArray [1114, 3] = "Amitabh Bachchan";
 		questionArray [1114, 4] = "Shammi Kapoor";
-		// This value matches none of options 1 to 4, so no option compares equal to the stored
-		// answer.
-		questionArray [1114, 5] = "Shatrughan Sinha";
+		questionArray [1114, 5] = "Shammi Kapoor";
 		questionArray [1114, 6] = "Correct Answer The film wasn't a box office hit. Leading lady Asha Parekh said the audience didn't want to see Shammi Kapoor play a madman.";
 
 		questionArray [1115, 0] = "Who directed Heer Ranjhaa?";
